@@ -15,7 +15,6 @@ using Zentabex.Extensions;
 #line default
 #line hidden
 #line 2 "D:\git\SourceCode\extendSite\Host.Views\Consumer\Views.Mobile\Shared\_Layout.cshtml"
-using Zentabex.Pass.Vpn.TypingSystem;
 
 #line default
 #line hidden
