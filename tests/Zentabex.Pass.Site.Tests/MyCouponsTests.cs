@@ -19,7 +19,7 @@ namespace Zentabex.Pass.Site.Tests
 
             Assert.Equal(new[]
             {
-                $"8.5折 可使用 新人折扣券 使用规则：满100元可用 有效时间：{SiteFactory.Span(-10, 10)} 获取途径：注册赠送",
+                $"8.5折 可使用 新人折扣券 使用规则：满100元可用 有效时间：{SiteFactory.Span(-10, 0)} 获取途径：注册赠送",
                 $"¥10已使用 十元现金券 使用规则：无限制 有效时间：{SiteFactory.Span(-10, 10)} 获取途径：充值返现",
                 $"¥20已过期 二十元现金券 使用规则：满50元可用 有效时间：{SiteFactory.Span(-30, -1)} 获取途径：活动奖励",
                 $"9折 已过期 九折券 使用规则：无限制 有效时间：{SiteFactory.Span(-30, -1)} 获取途径：签到奖励",

@@ -29,14 +29,14 @@ namespace Zentabex.Pass.Sells.Service
         {
             var path = Path.Combine(m_Environment.ContentRootPath, m_Configuration["Sells:CouponDataFile"]);
             var data = JsonSerializer.Deserialize<CouponData>(File.ReadAllText(path), s_JsonOptions);
-            var now = DateTime.Now;
+            var today = DateTime.Today;
             return data.UserCoupons
                 .Where(record => record.UserName == userName)
                 .Join(data.Coupons, record => record.CouponId, coupon => coupon.Id, (record, coupon) => new UserCouponModel
                 {
                     Coupon = coupon,
                     Orgin = record,
-                    IsExpired = record.EndTime < now,
+                    IsExpired = record.EndTime < today,
                     IsUsed = record.IsUsed,
                 })
                 .ToList();
